@@ -1,0 +1,9 @@
+using Xamarin.Forms;
+
+namespace My_Mirror
+{
+    /// <summary>The round frame for the photo.</summary>
+    public class CircleImage : Frame
+    {
+    }
+}
